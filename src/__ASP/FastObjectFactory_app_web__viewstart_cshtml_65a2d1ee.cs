@@ -4,7 +4,6 @@ namespace __ASP {
     using System.Web.Mvc.Ajax;
     using System.Web.UI;
     using ASP;
-    using ASP;
     
     /// <summary>
     /// Holds a single static method that builds the startup view; the private constructor keeps the
