@@ -6,7 +6,7 @@ namespace __ASP {
     using ASP;
     
     /// <summary>
-    /// Holds a single static method that builds the startup view; the private constructor keeps the
+    /// Holds a single static method that builds the view start page; the private constructor keeps the
     /// class from being instantiated.
     /// </summary>
     internal class FastObjectFactory_app_web__viewstart_cshtml_65a2d1ee {
